@@ -1,0 +1,7 @@
+namespace com.elroria.gameEntity.vos.balancing
+{
+	public interface IItemNodeVO
+	{
+		string Id { get; }
+	}
+}

@@ -1,0 +1,6 @@
+namespace com.elroria.gameEntity.vos.balancing.masks
+{
+	public interface IMaskItemNodeVO
+	{
+	}
+}

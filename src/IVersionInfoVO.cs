@@ -1,0 +1,6 @@
+namespace com.elroria.gameEntity.vos.balancing
+{
+	public interface IVersionInfoVO
+	{
+	}
+}
