@@ -64,7 +64,6 @@ namespace com.elroria.actionRTS.balancing.gen.vos.xml.tests
 			IItemsVO items = Load("");
 			Assert.Null(items.VersionInfo);
 			Assert.Empty(items.Units);
-			Assert.NotNull(items.GetAllItemNodeVOs());
 			Assert.Empty(items.GetAllItemNodeVOs());
 		}
 		
